@@ -4,8 +4,6 @@ using Cognex.VisionPro.ImageFile;
 
 namespace WelvoVex
 {
-    using Cognex.VisionPro.QuickBuild;
-    using Cognex.VisionPro;
     using Cognex.VisionPro.BlobAnalyze;
     using Cognex.VisionPro.Dimensioning;
 
