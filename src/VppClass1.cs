@@ -9,7 +9,7 @@ namespace WelvoVex
 
     /// <summary>
     /// Holds a job manager loaded from a QuickBuild file, its first job and that job's independent
-    /// part; the colour fields are never set in the code shown.
+    /// part; the colour fields are never set.
     /// </summary>
     public class VppClass1
     {
